@@ -2958,7 +2958,7 @@ namespace TLC59116
             // 
             colorPicker1.BackColor = Color.Transparent;
             colorPicker1.Blue = 0;
-            colorPicker1.ColorDepth = EVTARIX.ProFramework.Drawing.ColorDepth.Depth8;
+            colorPicker1.ColorDepth = EVTARIX.ProFramework.Drawing.ColorDepth.EightBit;
             colorPicker1.DisplayMode = EVTARIX.ProFramework.Forms.UI.Controls.ColorPicker.Enumerations.DisplayMode.Solid;
             colorPicker1.Green = 0;
             colorPicker1.Location = new Point(9, 32);

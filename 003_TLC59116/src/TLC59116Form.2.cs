@@ -9,7 +9,6 @@ using EVTARIX.ProFramework.Drawing;
 using EVTARIX.ProFramework.EVMControlsLib.Objects;
 using EVTARIX.ProFramework.EVMControlsLib.ProtocolWrapperObjects;
 using EVTARIX.ProFramework.EVMControlsLib.WindowsEVMControl;
-using EVTARIX.ProFramework.EVMControlsLib.WindowsEVMControl.Helper;
 using EVTARIX.ProFramework.Forms.UI.Controls.Led.Enumerations;
 using EVTARIX.ProFramework.Forms.UI.Controls.Led;
 
@@ -228,7 +227,7 @@ namespace TLC59116
                         // Colour is built with arguments in the order red, blue, green, taken from
                         // the RED, GREEN and other elements; any element name other than RED or
                         // GREEN, such as the saved "Blue", lands in the blue slot.
-                        ledPanel1.Frames[k].Leds[j].LedColor = new Color(ledHexRedColor, ledHexBlueColor, ledHexGreenColor, ColorDepth.Depth8bit);
+                        ledPanel1.Frames[k].Leds[j].LedColor = new Color(ledHexRedColor, ledHexBlueColor, ledHexGreenColor, EVTARIX.ProFramework.Drawing.ColorDepth.EightBit);
                         Application.DoEvents();
                     }
                 }
@@ -423,6 +422,8 @@ namespace TLC59116
                     RegisterRead_OnClick(regPair.Value, e);
                 }
             }
+            SetDeviceAddress(select_device_add.SelectedIndex);
+            ReadAllRegisters(e);
         }
 
         private void drp_DownLEDPattern_SelectedIndexChanged(object sender, EventArgs e)

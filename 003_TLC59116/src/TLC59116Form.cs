@@ -3,11 +3,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using EVTARIX.ProFramework.Resources;
 using System.IO;
 using EVTARIX.ProFramework.EVMControlsLib.Objects;
 using TLC59116.Resources;
-using EVTARIX.ProFramework.EVMControlsLib.DeviceFileObjects;
 using EVTARIX.ProFramework.EVMControlsLib.ProtocolWrapperObjects;
 using System.Deployment.Application;
 using EVTARIX.ProFramework.EVMControlsLib.WindowsEVMControl;
@@ -339,8 +337,6 @@ namespace TLC59116
             // finds no registers.
             AllRegisters = new Dictionary<RegistersEnum, Register>();
 
-            // Index 0 of the address list is selected in the constructor, before Load runs.
-            select_device_add.SelectedIndex = 0;
             cboBox_RepeatCount.SelectedIndex = 0;
 
             // These handlers keep the two track bars in step when GRPPWM or GRPFRQ bits change
@@ -367,6 +363,9 @@ namespace TLC59116
 
             // Subscribes every Controls in Window
             SubscribeControls();
+            // Index 0 of the address list is selected only once the controls are subscribed:
+            // the change reads every register into them, and an unsubscribed track bar throws.
+            select_device_add.SelectedIndex = 0;
 
             // Set REGISTER_READ_ONLY bits as 1 in every register
             setUpRegisterReadOnlyBits();

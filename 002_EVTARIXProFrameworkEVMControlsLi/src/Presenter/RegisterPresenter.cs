@@ -1,317 +1,311 @@
+using System;
+using System.Drawing;
+using EVTARIX.ProFramework.EVMControlsLib.BitOperations;
+using EVTARIX.ProFramework.EVMControlsLib.Objects;
+using System.Windows.Forms;
+
 namespace EVTARIX.ProFramework.EVMControlsLib.Presenter
 {
-    using Objects;
-    using System;
-
     /// <summary>
-    /// Presenter for one register control. It keeps no bit state of its own. It reads bit state
-    /// from the BitInfo objects in the button tags and from the button colours, and writes results
-    /// back through the view.
+    /// Presenter for one register row: keeps bit buttons, their BitInfo tags and the Write button
+    /// colours in step with the view's byte value and read-only mask.
     /// </summary>
     public class RegisterPresenter : IRegisterPresenter
     {
-        private IMainControl _view;
-        private IRegisterView _registerView;
+        private readonly IRegisterView view;
+        private readonly IBitWiseOperationService bitWiseOperation;
 
-        /// <summary>
-        /// The view passed in must also implement IMainControl, or the cast throws
-        /// InvalidCastException during construction.
-        /// </summary>
-        public RegisterPresenter(IRegisterView regitserView)
+        public RegisterPresenter(IRegisterView view)
         {
-            _view = (IMainControl)regitserView;
-            _registerView = regitserView;
+            this.view = view;
+            // The service is created here rather than passed in, so every presenter uses this
+            // implementation.
+            bitWiseOperation = new BitWiseOperationService();
+           
         }
 
-        /// <summary>
-        /// Marks every tagged button as not yet written. RefreshViewForColor then shows those bits
-        /// in the not-yet-written colours.
-        /// </summary>
-        public void SetAllDirtyBitsToTrue()
-        {
-            // Buttons with a null Tag, such as the read and write buttons, are skipped. Any other
-            // non-null Tag must be a BitInfo, or the cast throws.
-            foreach (object ctl in _registerView.ControlSet)
-            {
-                if (ctl is System.Windows.Forms.Button)
-                {
-                    if (((System.Windows.Forms.Button)ctl).Tag != null)
-                    {
-                        BitInfo bit = (BitInfo)((System.Windows.Forms.Button)ctl).Tag;
-                        bit.isDirty = true;
-                    }
-                }
-            }
-        }
+        #region Initialize Related
 
         /// <summary>
-        /// Clears the not-yet-written mark on every tagged button. This is called once the register
-        /// value has been read or written.
-        /// </summary>
-        public void SetAllDirtyBitsToFalse()
-        {
-            foreach (object ctl in _registerView.ControlSet)
-            {
-                if (ctl is System.Windows.Forms.Button)
-                {
-                    if (((System.Windows.Forms.Button)ctl).Tag != null)
-                    {
-                        BitInfo bit = (BitInfo)((System.Windows.Forms.Button)ctl).Tag;
-                        bit.isDirty = false;
-                    }
-                }
-            }
-        }
-
-        /// <summary>
-        /// Builds NewByteValue from the colours of the buttons in the range Offset to
-        /// Offset+Count-1. Bits outside that range keep their value from MyByteValue.
-        /// </summary>
-        public void CalculateMaskAndGetNewByteValue()
-        {
-            // setMask collects the bits to force to 1. notSetMask starts at all ones and loses the
-            // bits to force to 0.
-            byte setMask = 0x00;
-            byte notSetMask = 0xFF;
-
-            // Offset plus Count must stay within 8. A position of 8 or more reaches the default
-            // case and throws.
-            for (int i = _registerView.Offset; i < _registerView.Offset + _registerView.Count; i++)
-            {
-                // Positions count from the top of the byte, so position 0 maps to btnBit7 and
-                // position 7 maps to btnBit0.
-                int bit = i - _registerView.Offset;
-
-                switch (bit)
-                {
-                    case 0:
-                        // A bit counts as set if its button shows either the read-write set colour
-                        // or the read-only set colour. Any other colour, including a
-                        // not-yet-written colour, counts as clear.
-                        if (this._registerView.btnBit7.BackColor == _registerView.RegisterColors.SetBackColor
-                            || this._registerView.btnBit7.BackColor == _registerView.RegisterColors.ReadOnlySetBackColor)
-                            setMask = (byte)(setMask | (int)Math.Pow(2, 0x07));
-                        else
-                            notSetMask = (byte)(notSetMask & (255 ^ (int)Math.Pow(2, 0x07)));
-                        break;
-
-                    case 1:
-                        if (this._registerView.btnBit6.BackColor == _registerView.RegisterColors.SetBackColor
-                            || this._registerView.btnBit6.BackColor == _registerView.RegisterColors.ReadOnlySetBackColor)
-                            setMask = (byte)(setMask | (int)Math.Pow(2, 0x06));
-                        else
-                            notSetMask = (byte)(notSetMask & (255 ^ (int)Math.Pow(2, 0x06)));
-                        break;
-
-                    case 2:
-                        if (this._registerView.btnBit5.BackColor == _registerView.RegisterColors.SetBackColor
-                            || this._registerView.btnBit5.BackColor == _registerView.RegisterColors.ReadOnlySetBackColor)
-                            setMask = (byte)(setMask | (int)Math.Pow(2, 0x05));
-                        else
-                            notSetMask = (byte)(notSetMask & (255 ^ (int)Math.Pow(2, 0x05)));
-                        break;
-
-                    case 3:
-                        if (this._registerView.btnBit4.BackColor == _registerView.RegisterColors.SetBackColor
-                            || this._registerView.btnBit4.BackColor == _registerView.RegisterColors.ReadOnlySetBackColor)
-                            setMask = (byte)(setMask | (int)Math.Pow(2, 0x04));
-                        else
-                            notSetMask = (byte)(notSetMask & (255 ^ (int)Math.Pow(2, 0x04)));
-                        break;
-
-                    case 4:
-                        if (this._registerView.btnBit3.BackColor == _registerView.RegisterColors.SetBackColor
-                            || this._registerView.btnBit3.BackColor == _registerView.RegisterColors.ReadOnlySetBackColor)
-                            setMask = (byte)(setMask | (int)Math.Pow(2, 0x03));
-                        else
-                            notSetMask = (byte)(notSetMask & (255 ^ (int)Math.Pow(2, 0x03)));
-                        break;
-
-                    case 5:
-                        if (this._registerView.btnBit2.BackColor == _registerView.RegisterColors.SetBackColor
-                            || this._registerView.btnBit2.BackColor == _registerView.RegisterColors.ReadOnlySetBackColor)
-                            setMask = (byte)(setMask | (int)Math.Pow(2, 0x02));
-                        else
-                            notSetMask = (byte)(notSetMask & (255 ^ (int)Math.Pow(2, 0x02)));
-                        break;
-
-                    case 6:
-                        if (this._registerView.btnBit1.BackColor == _registerView.RegisterColors.SetBackColor
-                            || this._registerView.btnBit1.BackColor == _registerView.RegisterColors.ReadOnlySetBackColor)
-                            setMask = (byte)(setMask | (int)Math.Pow(2, 0x01));
-                        else
-                            notSetMask = (byte)(notSetMask & (255 ^ (int)Math.Pow(2, 0x01)));
-                        break;
-
-                    case 7:
-                        if (this._registerView.btnBit0.BackColor == _registerView.RegisterColors.SetBackColor
-                            || this._registerView.btnBit0.BackColor == _registerView.RegisterColors.ReadOnlySetBackColor)
-                            setMask = (byte)(setMask | (int)Math.Pow(2, 0x00));
-                        else
-                            notSetMask = (byte)(notSetMask & (255 ^ (int)Math.Pow(2, 0x00)));
-                        break;
-
-                    default:
-                        // This should never be reached.  A bit is ever 0-7.
-                        throw new ApplicationException("Bit out of expected range.");
-                }
-            }
-
-            // Example: MyByteValue 0x0F, Offset 0, Count 2, btnBit7 shown set and btnBit6 shown
-            // clear. That gives setMask 0x80 and notSetMask 0xBF, and (0x0F | 0x80) & 0xBF = 0x8F.
-            _registerView.NewByteValue = (byte)((this._registerView.MyByteValue | setMask) & notSetMask);
-        }
-
-        /// <summary>
-        /// Despite the name, this writes the decimal text when DisplayAsHex is false.
-        /// </summary>
-        public void GetHexaDecimalValue()
-        {
-            // Hex form is always two digits with a prefix. For example, 10 shows as "0x0A".
-            if (_registerView.DisplayAsHex)
-                _registerView.HexadecimalValue = "0x" + _registerView.MyByteValue.ToString("X2");
-            else
-            {
-                _registerView.HexadecimalValue = _registerView.MyByteValue.ToString();
-            }
-        }
-
-        /// <summary>
-        /// Applies the starting colours from each bit's BitValue and access type. The
-        /// not-yet-written state is ignored here.
-        /// </summary>
-        public void InitializeRegisterForBitValues()
-        {
-            foreach (object ctl in _registerView.ControlSet)
-            {
-                if (ctl is System.Windows.Forms.Button)
-                {
-                    if (((System.Windows.Forms.Button)ctl).Tag != null)
-                    {
-                        BitInfo bit = (BitInfo)((System.Windows.Forms.Button)ctl).Tag;
-                        if (!bit.BitValue)
-                        {
-                            // READ and READ_WRITE bits use the normal colours, and every other
-                            // access type uses the read-only colours. ForeColor does not depend on
-                            // access type here.
-                            if ((bit.EVMControlAccess == RegisterAccessType.READ) || (bit.EVMControlAccess == RegisterAccessType.READ_WRITE))
-                                ((System.Windows.Forms.Button)ctl).BackColor = _registerView.RegisterColors.ClearBackColor;
-                            else
-                                ((System.Windows.Forms.Button)ctl).BackColor = _registerView.RegisterColors.ReadOnlyClearBackColor;
-
-                            ((System.Windows.Forms.Button)ctl).ForeColor = _registerView.RegisterColors.ClearForeColor;
-                        }
-                        else
-                        {
-                            if ((bit.EVMControlAccess == RegisterAccessType.READ) || (bit.EVMControlAccess == RegisterAccessType.READ_WRITE))
-                                ((System.Windows.Forms.Button)ctl).BackColor = _registerView.RegisterColors.SetBackColor;
-                            else
-                                ((System.Windows.Forms.Button)ctl).BackColor = _registerView.RegisterColors.ReadOnlySetBackColor;
-
-                            ((System.Windows.Forms.Button)ctl).ForeColor = _registerView.RegisterColors.SetForeColor;
-                        }
-                    }
-                }
-            }
-        }
-
-        /// <summary>
-        /// Runs only when no colour set exists yet, so colours given earlier are not overwritten.
-        /// The view's colour properties forward to RegisterColors, which is why that object must be
-        /// created first.
-        /// </summary>
-        public void InitializeColors()
-        {
-            if (_registerView.RegisterColors == null)
-            {
-                _registerView.RegisterColors = new ButtonColor();
-
-                //Set background colors
-                _registerView.ClearBackColor = StyleInfo.InActiveBackgroundColor;
-                _registerView.SetBackColor = StyleInfo.ActiveBackgroundColor;
-                _registerView.ReadOnlyClearBackColor = StyleInfo.InActiveBackgroundColor;
-                _registerView.ReadOnlySetBackColor = StyleInfo.ActiveReadOnlyBackgroundColor;
-
-                // The set and clear not-yet-written states share one background colour, so only
-                // the text colour can tell them apart.
-                _registerView.NoSyncClearBackColor = StyleInfo.NotYetWrittenBackGroundColor;
-                _registerView.NoSyncSetBackColor = StyleInfo.NotYetWrittenBackGroundColor;
-
-                _registerView.BackColor = StyleInfo.BackGroundColor;
-
-                //Set fore colors
-                _registerView.ClearForeColor = StyleInfo.InActiveForeColor;
-                _registerView.SetForeColor = StyleInfo.ActiveForeColor;
-                _registerView.ReadOnlyClearForeColor = StyleInfo.InActiveForeColor;
-                _registerView.ReadOnlySetForeColor = StyleInfo.ActiveReadOnlyForeColor;
-                _registerView.NoSyncClearForeColor = StyleInfo.NotYetWrittenForeColor;
-                _registerView.NoSyncSetForeColor = StyleInfo.NotYetWrittenForeColor;
-            }
-        }
-
-        /// <summary>
-        /// Repaints every bit button from three things: BitValue, access type and whether the bit
-        /// is not yet written.
+        /// Recolours every bit button from MyByteValue and MyReadOnlyMask; the Tag of each button
+        /// must already hold a BitInfo, so InitializeRegisterForBitValues has to run first.
         /// </summary>
         public void RefreshViewForColor()
         {
-            foreach (object ctl in _registerView.ControlSet)
+            foreach (Control bitButton in view.ControlSet)
             {
-                if (ctl is System.Windows.Forms.Button)
+                bool on = false;
+                bool readOnly = false;
+
+                if (isReadWriteBits(bitButton) == false)
                 {
-                    if (((System.Windows.Forms.Button)ctl).Tag != null)
+                    Button controlButton = (Button)bitButton;
+                    BitInfo controlInfo = (BitInfo)controlButton.Tag;
+
+                    // Moves the bit at Offset down to bit 0, e.g. value 0x24 with offset 2 gives
+                    // 0x09, whose low bit is 1.
+                    byte shiftedBitValue = bitWiseOperation.ShiftRight(view.MyByteValue, controlInfo.Offset);
+                    if (bitWiseOperation.AndOf(shiftedBitValue, 0x01) == 1)
                     {
-                        BitInfo bit = (BitInfo)((System.Windows.Forms.Button)ctl).Tag;
-                        // For a clear bit, the not-yet-written state changes the back colour. For
-                        // a set bit, it changes the fore colour. The set back colour stays, so
-                        // CalculateMaskAndGetNewByteValue still reads the bit as set.
-                        if (!bit.BitValue)
-                        {
-                            if ((bit.EVMControlAccess == RegisterAccessType.READ) || (bit.EVMControlAccess == RegisterAccessType.READ_WRITE))
-                            {
-                                if (bit.isDirty == true)
-                                    ((System.Windows.Forms.Button)ctl).BackColor = _registerView.RegisterColors.NoSyncClearBackColor;
-                                else
-                                    ((System.Windows.Forms.Button)ctl).BackColor = _registerView.RegisterColors.ClearBackColor;
-                                ((System.Windows.Forms.Button)ctl).ForeColor = _registerView.RegisterColors.ClearForeColor;
-                            }
-                            else
-                            {
-                                // A read-only clear bit that is not yet written takes the same
-                                // back colour as a read-write one.
-                                if (bit.isDirty == true)
-                                    ((System.Windows.Forms.Button)ctl).BackColor = _registerView.RegisterColors.NoSyncClearBackColor;
-                                else
-                                    ((System.Windows.Forms.Button)ctl).BackColor = _registerView.RegisterColors.ReadOnlyClearBackColor;
-
-                                ((System.Windows.Forms.Button)ctl).ForeColor = _registerView.RegisterColors.ReadOnlyClearForeColor;
-                            }
-                        }
-                        else
-                        {
-                            if ((bit.EVMControlAccess == RegisterAccessType.READ) || (bit.EVMControlAccess == RegisterAccessType.READ_WRITE))
-                            {
-                                if (bit.isDirty == true)
-                                    ((System.Windows.Forms.Button)ctl).ForeColor = _registerView.RegisterColors.NoSyncSetForeColor;
-                                else
-                                    ((System.Windows.Forms.Button)ctl).ForeColor = _registerView.RegisterColors.SetForeColor;
-
-                                ((System.Windows.Forms.Button)ctl).BackColor = _registerView.RegisterColors.SetBackColor;
-                            }
-                            else
-                            {
-                                if (bit.isDirty == true)
-                                    ((System.Windows.Forms.Button)ctl).ForeColor = _registerView.RegisterColors.NoSyncSetForeColor;
-                                else
-                                    ((System.Windows.Forms.Button)ctl).ForeColor = _registerView.RegisterColors.ReadOnlySetForeColor;
-
-                                ((System.Windows.Forms.Button)ctl).BackColor = _registerView.RegisterColors.ReadOnlySetBackColor;
-                            }
-                        }
+                        on = true;
                     }
+
+                    // One-hot mask for this bit, e.g. offset 5 gives 0x20; any nonzero AND with
+                    // the read-only mask marks the bit read-only.
+                    byte checkMask = bitWiseOperation.ShiftLeft(0x01, controlInfo.Offset);
+                    if (bitWiseOperation.AndOf(view.MyReadOnlyMask, checkMask) >= 1)
+                    {
+                        readOnly = true;
+                    }
+
+                    SetIndividualBitColors(controlButton, on, readOnly);
+                }
+            }
+
+            // The Write button is highlighted while the view reports a pending change, and reset
+            // to system colours otherwise.
+            if (view.IsChanging == true)
+            {
+                view.Write.BackColor = System.Drawing.Color.Blue;
+                view.Write.ForeColor = System.Drawing.Color.White;
+            }
+            else
+            {
+                view.Write.BackColor = System.Drawing.SystemColors.Control;
+                view.Write.ForeColor = System.Drawing.Color.Black;
+
+            }
+        }
+
+        /// <summary>
+        /// Returns false only for a Button that is neither Write nor Read, so "false" means the
+        /// control is a bit button.
+        /// </summary>
+        public bool isReadWriteBits(Control ctl)
+        {
+            if (ctl is System.Windows.Forms.Button && ctl != view.Write && ctl != view.Read)
+            {
+                return false;
+            }
+            else
+            {
+                return true;
+            }
+        }
+
+
+        /// <summary>
+        /// Read-only wins over dirty: a read-only bit never shows the no-sync colours, and it is
+        /// disabled so it cannot be toggled.
+        /// </summary>
+        private void SetIndividualBitColors(Button btn, bool on, bool readOnly)
+        {
+            Color backColor = new Color();
+            Color foreCoor = new Color();
+
+            BitInfo bi = (BitInfo)btn.Tag;
+
+            if (on)
+            {
+                btn.Text = "1";
+                if (readOnly)
+                {
+                    backColor = view.ReadOnlySetBackColor;
+                    foreCoor = view.ReadOnlySetForeColor;
+
+                }
+                else if (bi.IsDirty == true)
+                {
+                    backColor = view.NoSyncSetBackColor;
+                    foreCoor = view.NoSyncSetForeColor;
+                }
+                else
+                {
+                    backColor = view.SetBackColor;
+                    foreCoor = view.SetForeColor;
+                }
+            }
+            else
+            {
+                btn.Text = "0";
+                if (readOnly)
+                {
+                    backColor = view.ReadOnlyClearBackColor;
+                    foreCoor = view.ReadOnlyClearForeColor;
+
+                }
+                else if (bi.IsDirty == true)
+                {
+                    backColor = view.NoSyncClearBackColor;
+                    foreCoor = view.NoSyncClearForeColor;
+                }
+                else
+                {
+                    backColor = view.ClearBackColor;
+                    foreCoor = view.ClearForeColor;
+
+                }
+            }
+
+            btn.BackColor = backColor;
+            btn.ForeColor = foreCoor;
+
+            btn.Enabled = !readOnly;
+        }
+
+        /// <summary>
+        /// Fills the eight colour pairs; read-only bits share the normal back colours and differ
+        /// only by dark-gray text.
+        /// </summary>
+        public void InitializeColors()
+        {
+
+            view.RegisterColors = new ButtonColor();
+
+            //On, Not Dirty, Not ReadOnly, backColor
+            view.SetBackColor = System.Drawing.Color.Gray;
+
+            //On, Not Dirty, Not ReadOnly, foreColor
+            view.SetForeColor = System.Drawing.Color.Black;
+
+            //Clear, Not Dirty, Not ReadOnly, backColor
+            view.ClearBackColor = System.Drawing.Color.LightGray;
+            //Clear, Not Dirty, Not ReadOnly, foreColor
+            view.ClearForeColor = System.Drawing.Color.Black;
+
+            //On, Dirty, Not ReadOnly, backColor
+            view.NoSyncSetBackColor = System.Drawing.Color.Fuchsia;
+            //On, Dirty, Not ReadOnly, foreColor
+            view.NoSyncSetForeColor = System.Drawing.Color.Black;
+
+            //Clear, Dirty, Not ReadOnly, backColor
+            view.NoSyncClearBackColor = System.Drawing.Color.Yellow;
+            //Clear, Dirty, Not ReadOnly, foreColor
+            view.NoSyncClearForeColor = System.Drawing.Color.Black;
+
+            //On, Not Dirty, ReadOnly, backColor
+            view.ReadOnlySetBackColor = System.Drawing.Color.Gray;
+            //On, Not Dirty, ReadOnly, foreColor
+            view.ReadOnlySetForeColor = System.Drawing.Color.DarkGray;
+
+            //Clear, Not Dirty, ReadOnly, backColor
+            view.ReadOnlyClearBackColor = System.Drawing.Color.LightGray;
+            //Clear, Not Dirty, ReadOnly, foreColor
+            view.ReadOnlyClearForeColor = System.Drawing.Color.DarkGray;
+        }
+
+        /// <summary>
+        /// Offsets follow the order of ControlSet, skipping Read, Write and non-buttons, so the
+        /// first bit button becomes bit 0; reordering controls changes the bit mapping.
+        /// </summary>
+        public void InitializeRegisterForBitValues()
+        {
+            int counter = 0;
+            foreach (Control c in view.ControlSet)
+            {
+                if (isReadWriteBits(c) == false)
+                {
+                    Button btn = (Button)c;
+                    BitInfo bi = new BitInfo();
+                    bi.Offset = (byte)(counter);
+                    bi.IsDirty = false;
+                    bi.BitValue = false;
+                    btn.Tag = bi;
+                    counter++;
                 }
             }
         }
-    }
 
+        #endregion
+
+        #region Object IsDirty or BitValue as False
+
+        /// <summary>
+        /// Marks every bit as in sync, so the next refresh uses the normal set and clear colours.
+        /// </summary>
+        public void SetAllDirtyBitsToFalse()
+        {
+            foreach (Control c in view.ControlSet)
+            {
+                if (isReadWriteBits(c) == false)
+                {
+                    BitInfo bi = (BitInfo)c.Tag;
+                    bi.IsDirty = false;
+                }
+            }
+        }
+
+        #endregion
+
+        #region Object IsDirty or BitValue as True
+
+        /// <summary>
+        /// Marks every bit as out of sync, so the next refresh uses the no-sync colours.
+        /// </summary>
+        public void SetAllDirtyBitsToTrue()
+        {
+            foreach (Control c in view.ControlSet)
+            {
+                if (isReadWriteBits(c) == false)
+                {
+                    BitInfo bi = (BitInfo)c.Tag;
+                    bi.IsDirty = true;
+                }
+            }
+        }
+
+        #endregion
+
+        #region Get hexadecimal value
+
+        /// <summary>
+        /// Hex output has no prefix or padding, e.g. 10 gives "A"; otherwise decimal, e.g. "10".
+        /// </summary>
+        public void GetHexaDecimalValue()
+        {
+            if (view.DisplayAsHex)
+            {
+                view.HexadecimalValue = view.MyByteValue.ToString("X");
+            }
+            else
+            {
+                view.HexadecimalValue = view.MyByteValue.ToString();
+            }
+        }
+
+        #endregion
+
+        #region Calculate mask and get new byte value
+
+        /// <summary>
+        /// Sets my ByteValue to the masked byte built from the view's Index, Count and Offset, does not write to any hardware
+        /// </summary>
+        public void CalculateMaskAndGetNewByteValue()
+        {
+            //create the mask            
+            int mask = bitWiseOperation.ShiftLeft(0x01, (byte)view.Count);
+            // Count 3 gives 0x08 - 1 = 0x07, a run of Count ones; Count 8 or more does not fit the
+            // byte shift.
+            mask -= 1;
+            // With offset 2 the field mask becomes 0x1C and its inverse 0xE3 keeps every bit
+            // outside the field.
+            mask = bitWiseOperation.ShiftLeft((byte)mask, view.Offset);
+            byte invMask = bitWiseOperation.InverseOf((byte)mask);
+            byte mTemp = bitWiseOperation.AndOf(view.MyByteValue, invMask);
+
+
+            // Index is shifted into the field without masking, so an Index wider than Count bits
+            // also sets bits above the field.
+            byte maskedByte1 = bitWiseOperation.ShiftLeft((byte)view.Index, view.Offset);
+            // Example: byte 0xFF, Count 3, Offset 2, Index 5 gives 0xE3 | 0x14 = 0xF7.
+            view.NewByteValue = bitWiseOperation.OrOf(mTemp, maskedByte1);
+
+            //Set the new byte value
+            view.MyByteValue = view.NewByteValue;
+
+           
+        }
+        #endregion 
+
+    }
 }

@@ -2,7 +2,7 @@ using xUSBProtocol;
 namespace EVTARIX.ProFramework.EVMControlsLib.ProtocolWrapperObjects
 {
     /// <summary>
-    /// Plain storage for IDevice. isDeviceOperational is not part of the interface.
+    /// Plain storage for IDevice.
     /// </summary>
     public class Device : IDevice
     {

@@ -115,8 +115,8 @@ namespace EVTARIX.ProFramework.EVMControlsLib.WindowsEVMControl
         }
 
         /// <summary>
-        /// The presenter walks this collection. Bit buttons are told apart from other buttons only
-        /// by a non-null Tag.
+        /// The presenter walks this collection. Bit buttons are the buttons other than Write and
+        /// Read.
         /// </summary>
         public System.Windows.Forms.Control.ControlCollection ControlSet
         {
@@ -158,7 +158,7 @@ namespace EVTARIX.ProFramework.EVMControlsLib.WindowsEVMControl
         }
 
         /// <summary>
-        /// Result of the last mask calculation. MyByteValue is not changed by it.
+        /// Result of the last mask calculation, which also stores it in MyByteValue.
         /// </summary>
         public byte NewByteValue
         {
@@ -346,7 +346,7 @@ namespace EVTARIX.ProFramework.EVMControlsLib.WindowsEVMControl
         }
 
         /// <summary>
-        /// Only a repaint follows. The mask is stored and not used for colours here.
+        /// Only a repaint follows, which greys and locks the masked bits.
         /// </summary>
         public void UpdateReadOnlyMaskValue(byte newValue)
         {
@@ -372,8 +372,7 @@ namespace EVTARIX.ProFramework.EVMControlsLib.WindowsEVMControl
             setRegisterBitValue(bitInfo, ((Button)sender).Text);
             EVMControlEventArgs data = new EVMControlEventArgs(new byte[] { bitInfo.Offset }, Convert.ToByte(bitInfo.BitValue));
             Control_OnChange(sender, data);
-            // Carries myByteValue, which a click does not change. The computed value is in
-            // NewByteValue.
+            // Carries myByteValue, which Control_OnChange has just set to the flipped value.
             BitEventArgs bitChangedData = new BitEventArgs(bitInfo.Offset, myByteValue);
 
             if (OnBitChangedEvent != null)
@@ -450,8 +449,7 @@ namespace EVTARIX.ProFramework.EVMControlsLib.WindowsEVMControl
 
             foreach (Control c in this.ControlSet)
             {
-                // Every control that is not a read or write button is resized, including all
-                // labels and lblRegValue.
+                // Only the bit buttons are resized; the labels and lblRegValue keep their width.
                 if (!readWriteBits(c))
                 {
                     c.Width = size;

@@ -343,7 +343,8 @@ namespace TLC59116
             menuStrip1.Items.AddRange(new ToolStripItem[] {
             fileToolStripMenuItem,
             viewToolStripMenuItem,
-            helpToolStripMenuItem});
+            helpToolStripMenuItem,
+            aboutToolStripMenuItem});
             menuStrip1.Location = new Point(0, 0);
             menuStrip1.Name = "menuStrip1";
             menuStrip1.Size = new Size(848, 24);

@@ -23,7 +23,7 @@ namespace EVTARIX.ProFramework.Forms.UI.Controls.Led
             {
                 Led led = new Led();
                 led.Size = new System.Drawing.Size((int)ledSize, (int)ledSize);
-                led.Margin = new Padding(1);
+                led.Margin = new Padding(0);
                 led.DisplayMode = displayMode;
                 leds.Add(led);
                 Controls.Add(led);

@@ -438,6 +438,7 @@ namespace TLC59116
             // USBEventTimer
             // 
             USBEventTimer.Interval = 1000;
+            USBEventTimer.Tick += new System.EventHandler(USBEventTimer_Tick);
             // 
             // statusStrip1
             // 

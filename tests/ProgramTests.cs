@@ -285,10 +285,11 @@ public class ProgramTests
     }
 
     [Fact]
-    public void AboutOpensOnEveryClick()
+    public void AboutOpensOnEveryClickAndTheDataSheetLinkIsInTheMenu()
     {
         using (ProgramHost host = new ProgramHost())
         {
+            Assert.Contains(host.Get<ToolStripMenuItem>("aboutToolStripMenuItem"), host.Get<MenuStrip>("menuStrip1").Items.Cast<ToolStripItem>());
             host.Click("aboutTCL59116ToolStripMenuItem_Click");
             TLC59116.HelpForm about = host.Get<TLC59116.HelpForm>("_HelpForm");
             Assert.True(about.Visible);

@@ -33,6 +33,7 @@ public class ProgramTests
         using (host)
         {
             Assert.Equal("TLC59116 is Operational.", host.Get<ToolStripStatusLabel>("toolStripStatusLabel1").Text);
+            Assert.Equal("EVM TLC59116 v" + Application.ProductVersion, host.Form.Text);
             Assert.Equal(15, Reads(transfers, ProgramHost.Red).Distinct().Count());
             Assert.Empty(Reads(transfers, ProgramHost.Green));
             Assert.Equal(0x11, host.Get<Register>("Reg_MODE1").MyByteValue);
@@ -204,6 +205,7 @@ public class ProgramTests
     {
         using (ProgramHost host = new ProgramHost())
         {
+            host.Get<ComboBox>("select_device_add").SelectedIndex = 1;
             LedPanel panel = host.Get<LedPanel>("ledPanel1");
             host.Click("toolStripButton1_Click");
             host.Click("toolStripButton1_Click");
@@ -243,6 +245,7 @@ public class ProgramTests
         using (ProgramHost host = new ProgramHost(ProgramHost.Red, MODE1, 0x01, ProgramHost.Green, MODE1, 0x02,
             ProgramHost.Blue, MODE1, 0x03, ProgramHost.Red, EFLAG1, 0x05))
         {
+            host.Get<ComboBox>("select_device_add").SelectedIndex = 1;
             LedPanel panel = host.Get<LedPanel>("ledPanel1");
             host.Click("toolStripButton1_Click");
             host.Click("toolStripButton1_Click");
@@ -264,7 +267,11 @@ public class ProgramTests
             Assert.Equal(2, panel.NumberOfFrames);
             EVTARIX.ProFramework.Drawing.Color loaded = panel.Frames[1].Leds[3].LedColor;
             Assert.Equal(new[] { 1, 2, 3 }, new[] { loaded.Red, loaded.Green, loaded.Blue });
-            Assert.Equal(ProgramHost.Red, host.Form.Hardware_Address);
+            Assert.Equal(ProgramHost.Green, host.Form.Hardware_Address);
+            Register mode1 = host.Get<Register>("Reg_MODE1");
+            Assert.Equal(0x02, mode1.MyByteValue);
+            mode1.btnRegWrite_Click(mode1.Write, EventArgs.Empty);
+            Assert.Equal(0x02, host.Board(ProgramHost.Green, MODE1));
         }
         File.Delete(file);
     }

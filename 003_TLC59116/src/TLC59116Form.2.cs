@@ -139,8 +139,9 @@ namespace TLC59116
             SetDeviceAddress(2);
             ReadGeneralRegisterXMLAndWriteToDevice(childnodelist);
 
-            // Controls are refreshed from the chips after the general registers are written and
-            // before the LED patterns overwrite the PWM registers.
+            // Controls are refreshed from the selected chip after the general registers are written
+            // and before the LED patterns overwrite the PWM registers.
+            SetDeviceAddress(select_device_add.SelectedIndex);
             ReadBytesFromDeviceAndInitializeControls();
             ReadLEDRegisterAndWriteToDevice(xmldoc);
             SetDeviceAddress(select_device_add.SelectedIndex);

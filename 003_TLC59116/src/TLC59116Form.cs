@@ -449,9 +449,11 @@ namespace TLC59116
         {
             if (ApplicationDeployment.IsNetworkDeployed)
             {
+                Text += " v" + ApplicationDeployment.CurrentDeployment.CurrentVersion;
             }
             else
             {
+                Text += " v" + Application.ProductVersion;
             }
         }
 

@@ -138,9 +138,9 @@ public class LedPanelTests
         led.DrawToBitmap(rgb, new Rectangle(0, 0, 45, 45));
 
         Assert.Equal(DisplayMode.Rgb, led.DisplayMode);
-        Assert.Equal(Color.FromArgb(254, 254, 0).ToArgb(), solid.GetPixel(22, 22).ToArgb());
-        Assert.Equal(Color.FromArgb(254, 0, 0).ToArgb(), rgb.GetPixel(9, 22).ToArgb());
-        Assert.Equal(Color.FromArgb(0, 254, 0).ToArgb(), rgb.GetPixel(22, 22).ToArgb());
+        Assert.Equal(Color.FromArgb(255, 255, 0).ToArgb(), solid.GetPixel(22, 22).ToArgb());
+        Assert.Equal(Color.FromArgb(255, 0, 0).ToArgb(), rgb.GetPixel(9, 22).ToArgb());
+        Assert.Equal(Color.FromArgb(0, 255, 0).ToArgb(), rgb.GetPixel(22, 22).ToArgb());
         Assert.Equal(Color.FromArgb(0, 0, 0).ToArgb(), rgb.GetPixel(35, 22).ToArgb());
     }
 }

@@ -135,6 +135,9 @@ public class BoundControlTests
 
         combo.UpdateAsPerRegisterValue(0x04);
         Assert.Equal(1, combo.SelectedIndex);
+
+        combo.SelectedIndex = -1;
+        Assert.Equal(0x0D, register.MyByteValue);
     }
 
     [Fact]
@@ -161,6 +164,15 @@ public class BoundControlTests
         off.UpdateAsPerRegisterValue(0x00);
         Assert.False(on.Checked);
         Assert.True(off.Checked);
+
+        EVMRadioButton fieldIsOne = new EVMRadioButton();
+        EVMInvertedRadioButton fieldIsZero = new EVMInvertedRadioButton();
+        fieldIsOne.SubscribeControlToRegister(register, new byte[] { 2, 3 });
+        fieldIsZero.SubscribeControlToRegister(register, new byte[] { 2, 3 });
+        fieldIsOne.UpdateAsPerRegisterValue(0x04);
+        fieldIsZero.UpdateAsPerRegisterValue(0x10);
+        Assert.True(fieldIsOne.Checked);
+        Assert.True(fieldIsZero.Checked);
     }
 
     [Fact]
@@ -199,6 +211,13 @@ public class BoundControlTests
 
         box.UpdateAsPerRegisterValue(0x40);
         Assert.True(box.Checked);
+
+        EVMCheckBox field = new EVMCheckBox();
+        field.SubscribeControlToRegister(register, new byte[] { 2, 3 });
+        field.UpdateAsPerRegisterValue(0x04);
+        Assert.True(field.Checked);
+        Click(register, 3);
+        Assert.False(field.Checked);
     }
 }
 
@@ -293,15 +312,18 @@ public class EasyScaleProtocolWrapperTests
         easyScale.Open_USB_Bridge();
         easyScale.CreatNewConnector();
 
+        bool acknowledged = false;
+
         Assert.False(easyScale.IsEVMOperational());
         Assert.False(easyScale.WriteModeToDevice(true));
+        Assert.False(easyScale.WriteByteToDevice(0x55, ref acknowledged));
     }
 }
 
 public class ColorAndErrorTests
 {
     [Theory]
-    [InlineData(ColorDepth.EightBit, 128, 255, 0, 128, 254, 0)]
+    [InlineData(ColorDepth.EightBit, 128, 255, 0, 128, 255, 0)]
     [InlineData(ColorDepth.TwelveBit, 4095, 2048, 16, 255, 128, 1)]
     [InlineData(ColorDepth.SixteenBit, 65535, 0, 32768, 255, 0, 128)]
     [InlineData(ColorDepth.TwentyBit, 0, 1048575, 524288, 0, 255, 128)]

@@ -27,10 +27,9 @@ namespace EVTARIX.ProFramework.Drawing
         public ColorDepth ColorDepth{get{return _colorDepth;}}
         public System.Drawing.Color ToSystemColor()
         {
-			// Base is 2 to the power of the depth, e.g. 256 for EightBit. Red 128 gives
-			// 128/256*255 = 127.5, which Convert.ToInt32 rounds to even, 128. Results outside 0 to
-			// 255 make FromArgb throw.
-			double Base = Math.Pow(2, (int)_colorDepth);
+			// Base is the top level of the depth, 2 to the power of the depth less 1, e.g. 255 for
+			// EightBit, so that level shows as 255. Results outside 0 to 255 make FromArgb throw.
+			double Base = Math.Pow(2, (int)_colorDepth) - 1;
 			return System.Drawing.Color.FromArgb(Convert.ToInt32(Red / Base * 255),
 				Convert.ToInt32(Green / Base * 255),
 				Convert.ToInt32(Blue / Base * 255));

@@ -196,7 +196,7 @@ namespace EVTARIX.ProFramework.EVMControlsLib.ProtocolWrapperObjects
 
                     return false;
                 }
-                return true;
+                return false;
             }
             catch
             {

@@ -55,8 +55,8 @@ namespace EVTARIX.ProFramework.EVMControlsLib.WindowsEVMControl
         }
 
         /// <summary>
-        /// Unlike the radio button, the field is read starting at the changed offset, and Checked
-        /// is set without a guard, so ControlChanged reports the update back to subscribers.
+        /// The field is read from its first bit, as the radio button reads it, but Checked is set
+        /// without a guard, so ControlChanged reports the update back to subscribers.
         /// </summary>
         private void registerBitChanged(object sender, BitEventArgs e)
         {
@@ -74,7 +74,7 @@ namespace EVTARIX.ProFramework.EVMControlsLib.WindowsEVMControl
                 }
                 if (flag)
                 {
-                    int bitValue = EVMGenericUtils.getBitValue(e.registerValue, e.offset, register.bitArray.Length);
+                    int bitValue = EVMGenericUtils.getBitValue(e.registerValue, register.bitArray[0], register.bitArray.Length);
                     // Only an exact value of 1 checks the box; a multi-bit field holding 2 or 3
                     // leaves it unchecked.
                     base.Checked = bitValue == 1;
@@ -116,7 +116,8 @@ namespace EVTARIX.ProFramework.EVMControlsLib.WindowsEVMControl
         }
 
         /// <summary>
-        /// Each bit read overwrites Checked, so the last bit of the last register wins.
+        /// The field is read from its first bit; each related register overwrites Checked, so the
+        /// last one wins.
         /// </summary>
         public void UpdateAsPerRegisterValue(byte registerValue)
         {
@@ -125,7 +126,7 @@ namespace EVTARIX.ProFramework.EVMControlsLib.WindowsEVMControl
             {
                 for (int i = 0; i < register.bitArray.Length; i++)
                 {
-                    int bitValue = EVMGenericUtils.getBitValue(registerValue, register.bitArray[i], register.bitArray.Length);
+                    int bitValue = EVMGenericUtils.getBitValue(registerValue, register.bitArray[0], register.bitArray.Length);
                     base.Checked = bitValue == 1;
                 }
             }

@@ -96,11 +96,11 @@ namespace EVTARIX.ProFramework.EVMControlsLib.WindowsEVMControl
         }
 
         /// <summary>
-        /// Convert.ToByte throws on -1, which is SelectedIndex when nothing is selected.
+        /// Sends nothing while no item is selected (SelectedIndex -1), which has no field value.
         /// </summary>
         public void ControlChanged(object sender, EventArgs e)
         {
-            if (_isChanging)
+            if (_isChanging || SelectedIndex < 0)
                 return;
 
             if (OnControlChangedEvent != null)

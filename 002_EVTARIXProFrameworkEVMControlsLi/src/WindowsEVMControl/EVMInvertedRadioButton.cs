@@ -121,8 +121,8 @@ namespace EVTARIX.ProFramework.EVMControlsLib.WindowsEVMControl
         }
 
         /// <summary>
-        /// Each bit is read in turn and each read overwrites Checked, so only the last bit of the
-        /// last register decides the final state.
+        /// The field is read from its first bit over the whole bit count, as registerBitChanged
+        /// reads it; each related register overwrites Checked, so the last one decides.
         /// </summary>
         public void UpdateAsPerRegisterValue(byte registerValue)
         {
@@ -131,7 +131,7 @@ namespace EVTARIX.ProFramework.EVMControlsLib.WindowsEVMControl
             {
                 for (int i = 0; i < register.bitArray.Length; i++)
                 {
-                    int bitValue = EVMGenericUtils.getBitValue(registerValue, register.bitArray[i], register.bitArray.Length);
+                    int bitValue = EVMGenericUtils.getBitValue(registerValue, register.bitArray[0], register.bitArray.Length);
                     this._isChanging = true;
                     base.Checked = bitValue == 0;
                     this._isChanging = false;

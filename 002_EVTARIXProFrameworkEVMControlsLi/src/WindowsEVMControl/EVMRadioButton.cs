@@ -146,7 +146,7 @@ namespace EVTARIX.ProFramework.EVMControlsLib.WindowsEVMControl
             {
                 for (int i = 0; i < item.bitArray.Length; i++)
                 {
-                    val = EVMGenericUtils.getBitValue(registerValue, item.bitArray[i], item.bitArray.Length);
+                    val = EVMGenericUtils.getBitValue(registerValue, item.bitArray[0], item.bitArray.Length);
                     _isChanging = true;
                     this.Checked = (val == 1) ? true : false;
                     _isChanging = false;

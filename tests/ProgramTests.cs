@@ -32,7 +32,7 @@ public class ProgramTests
             ProgramHost.Red, EFLAG1, 0x05, ProgramHost.Green, MODE1, 0x01));
         using (host)
         {
-            Assert.Equal("TLC59116 is Operational.", host.Get<ToolStripStatusLabel>("toolStripStatusLabel1").Text);
+            Assert.Equal("Bridge Version: 17.1.1. TLC59116 is Operational.", host.Get<ToolStripStatusLabel>("toolStripStatusLabel1").Text);
             Assert.Equal("EVM TLC59116 v" + Application.ProductVersion, host.Form.Text);
             Assert.Equal(15, Reads(transfers, ProgramHost.Red).Distinct().Count());
             Assert.Empty(Reads(transfers, ProgramHost.Green));
@@ -61,7 +61,7 @@ public class ProgramTests
                 Application.DoEvents();
             }
 
-            Assert.Equal("TLC59116 is Operational.", status.Text);
+            Assert.Equal("Bridge Version: 17.1.1. TLC59116 is Operational.", status.Text);
         }
     }
 
@@ -100,8 +100,8 @@ public class ProgramTests
             allcall.btnBit_Click(Bit(allcall, 7), EventArgs.Empty);
 
             Assert.Equal(128, grppwm.MyByteValue);
-            Assert.Equal("49.8 %", host.Get<Label>("duty_cycle_lbl").Text);
-            Assert.StartsWith("1.009", host.Get<Label>("blinking_period_lbl").Text);
+            Assert.Equal("50 %", host.Get<Label>("duty_cycle_lbl").Text);
+            Assert.StartsWith("1.05", host.Get<Label>("blinking_period_lbl").Text);
             Assert.EndsWith(" sec", host.Get<Label>("blinking_period_lbl").Text);
 
             grppwm.btnRegWrite_Click(grppwm.Write, EventArgs.Empty);

@@ -3620,7 +3620,7 @@ namespace TLC59116
             LBL1.Name = "LBL1";
             LBL1.Size = new Size(23, 18);
             LBL1.TabIndex = 16;
-            LBL1.Text = "AI1";
+            LBL1.Text = "AI2";
             LBL1.TextAlign = ContentAlignment.TopCenter;
             // 
             // label40
@@ -3642,7 +3642,7 @@ namespace TLC59116
             label35.Name = "label35";
             label35.Size = new Size(24, 18);
             label35.TabIndex = 17;
-            label35.Text = "AI2";
+            label35.Text = "AI1";
             label35.TextAlign = ContentAlignment.TopCenter;
             // 
             // label39

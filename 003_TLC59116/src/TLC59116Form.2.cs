@@ -306,25 +306,32 @@ namespace TLC59116
         private void SaveEVMSettingsToXML(string fileName)
         {
             XmlTextWriter writer = new XmlTextWriter(fileName, Encoding.UTF8);
-            writer.WriteStartDocument();
-            writer.WriteStartElement("TLC59116");
-            writer.WriteAttributeString("Description", "This file format is only compatible with TLC59116 EVM");
+            try
+            {
+                writer.WriteStartDocument();
+                writer.WriteStartElement("TLC59116");
+                writer.WriteAttributeString("Description", "This file format is only compatible with TLC59116 EVM");
 
-            SetDeviceAddress(0);
-            WriteRegisterDetailsToXML(writer, "RedPart");
+                SetDeviceAddress(0);
+                WriteRegisterDetailsToXML(writer, "RedPart");
 
-            SetDeviceAddress(1);
-            WriteRegisterDetailsToXML(writer, "GreenPart");
+                SetDeviceAddress(1);
+                WriteRegisterDetailsToXML(writer, "GreenPart");
 
-            SetDeviceAddress(2);
-            WriteRegisterDetailsToXML(writer, "BluePart");
+                SetDeviceAddress(2);
+                WriteRegisterDetailsToXML(writer, "BluePart");
 
-            //Write LED settings to XML
-            WriteNewLedDetailToXML(writer);
+                //Write LED settings to XML
+                WriteNewLedDetailToXML(writer);
 
-            writer.WriteEndElement();
-            writer.WriteEndDocument();
-            writer.Close();
+                writer.WriteEndElement();
+                writer.WriteEndDocument();
+            }
+            finally
+            {
+                // Closed also when a write throws, so the file is not left open.
+                writer.Close();
+            }
             SetDeviceAddress(select_device_add.SelectedIndex);
         }
 

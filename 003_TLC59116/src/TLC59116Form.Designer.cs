@@ -531,7 +531,8 @@ namespace TLC59116
         private string GetGroupFrequency(int value)
         {
             float stepSize = 0.04207422f;  // step size = (blinking period(sec) - minimum blinking period(sec))/0xFF
-            float freq = stepSize * value;
+            float minimumPeriod = 0.041f;  // blinking period(sec) at 0x00
+            float freq = minimumPeriod + stepSize * value;
             return Convert.ToString(freq) + " sec";
             
         } 
@@ -542,7 +543,7 @@ namespace TLC59116
         /// <returns>String including the calculated duty cycle percentage</returns>
         private string GetDutyCycle(int value)
         {
-            float stepSize = 0.3890625f; // step size = (duty cycle(%))/0xFF
+            float stepSize = 0.390625f; // step size = 100 %/256, the device's ratio: 0xFF gives 99.6 %
             float duty = stepSize * value;
             return Convert.ToString(duty) + " %";
         }

@@ -400,7 +400,8 @@ namespace TLC59116
             // With no resolver, DTDs and external entities in the settings file are not fetched
             // while it loads.
             doc.XmlResolver = null;
-            doc.Load(fileIO);
+            using (fileIO)
+                doc.Load(fileIO);
             XmlNodeList documentNodes = doc.GetElementsByTagName("DefaultPatterns");
             defaultPatternList = new Dictionary<string, string>();
             // Only the first DefaultPatterns element is read. If there is none, documentNodes[0]
@@ -467,23 +468,22 @@ namespace TLC59116
             i2cProtocol.Open_USB_Bridge();
             if (i2cProtocol.IsBridgeAttached)
             {
-                toolStripStatusLabel1.Text += "Bridge Version: " + i2cProtocol.BridgeVersionNeeded + ".";
+                toolStripStatusLabel1.Text = "Bridge Version: " + i2cProtocol.BridgeVersionNeeded + ". ";
             }
             else
             {
-                toolStripStatusLabel1.Text += "USB Bridge is not attached";
+                toolStripStatusLabel1.Text = "USB Bridge is not attached. ";
             }
 
-            // This check assigns the text with "=", which replaces the bridge text appended above.
-            // In either case the label ends up showing only the operational status.
+            // The operational status is appended to the bridge text set above.
             if (i2cProtocol.AreDeviceAndBridgeConnectedAndOperational)
             {
-                toolStripStatusLabel1.Text = Items.DefaultDevicePN + " is Operational.";
+                toolStripStatusLabel1.Text += Items.DefaultDevicePN + " is Operational.";
                 toolStripStatusLabel1.ForeColor = Color.Black;
             }
             else
             {
-                toolStripStatusLabel1.Text = "Device is NOT Operational.";
+                toolStripStatusLabel1.Text += "Device is NOT Operational.";
                 toolStripStatusLabel1.ForeColor = Color.Red;
             }
         }

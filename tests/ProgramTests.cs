@@ -93,7 +93,7 @@ public class ProgramTests
     {
         using (ProgramHost host = new ProgramHost())
         {
-            Register grppwm = host.Get<Register>("Reg_GRPWM");
+            Register grppwm = host.Get<Register>("Reg_GRPPWM");
             Register allcall = host.Get<Register>("Reg_ALLCALLADR");
             host.Get<EVMTrackBar>("trkBar_GRPPWM").Value = 128;
             host.Get<EVMTrackBar>("trkBar_GRPFRQ").Value = 24;
@@ -283,7 +283,7 @@ public class ProgramTests
         {
             host.Get<ComboBox>("select_device_add").SelectedIndex = 1;
 
-            host.Click("exitToolStripMenuItem_Click");
+            host.Click("softwareResetToolStripMenuItem_Click");
 
             Assert.Equal(0x5A, host.Board(0x6B, 0xA5));
             Assert.Equal(ProgramHost.Green, host.Form.Hardware_Address);
@@ -296,7 +296,7 @@ public class ProgramTests
     {
         using (ProgramHost host = new ProgramHost())
         {
-            Assert.Contains(host.Get<ToolStripMenuItem>("aboutToolStripMenuItem"), host.Get<MenuStrip>("menuStrip1").Items.Cast<ToolStripItem>());
+            Assert.Contains(host.Get<ToolStripMenuItem>("dataSheetToolStripMenuItem"), host.Get<MenuStrip>("menuStrip1").Items.Cast<ToolStripItem>());
             host.Click("aboutTCL59116ToolStripMenuItem_Click");
             TLC59116.HelpForm about = host.Get<TLC59116.HelpForm>("_HelpForm");
             Assert.True(about.Visible);

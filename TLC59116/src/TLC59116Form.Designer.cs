@@ -32,14 +32,14 @@ namespace TLC59116
             fileToolStripMenuItem = new ToolStripMenuItem();
             loadSettingsToolStripMenuItem = new ToolStripMenuItem();
             saveSettingsToolStripMenuItem = new ToolStripMenuItem();
-            exitToolStripMenuItem = new ToolStripMenuItem();
+            softwareResetToolStripMenuItem = new ToolStripMenuItem();
             viewToolStripMenuItem = new ToolStripMenuItem();
             displayModeToolStripMenuItem = new ToolStripMenuItem();
             solidToolStripMenuItem = new ToolStripMenuItem();
             rGBToolStripMenuItem = new ToolStripMenuItem();
             helpToolStripMenuItem = new ToolStripMenuItem();
             aboutTCL59116ToolStripMenuItem = new ToolStripMenuItem();
-            aboutToolStripMenuItem = new ToolStripMenuItem();
+            dataSheetToolStripMenuItem = new ToolStripMenuItem();
             USBEventTimer = new Timer(components);
             statusStrip1 = new StatusStrip();
             toolStripStatusLabel1 = new ToolStripStatusLabel();
@@ -199,7 +199,7 @@ namespace TLC59116
             label17 = new Label();
             label18 = new Label();
             label19 = new Label();
-            Reg_GRPWM = new Register();
+            Reg_GRPPWM = new Register();
             groupBox11 = new GroupBox();
             label22 = new Label();
             label23 = new Label();
@@ -344,7 +344,7 @@ namespace TLC59116
             fileToolStripMenuItem,
             viewToolStripMenuItem,
             helpToolStripMenuItem,
-            aboutToolStripMenuItem});
+            dataSheetToolStripMenuItem});
             menuStrip1.Location = new Point(0, 0);
             menuStrip1.Name = "menuStrip1";
             menuStrip1.Size = new Size(848, 24);
@@ -356,7 +356,7 @@ namespace TLC59116
             fileToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] {
             loadSettingsToolStripMenuItem,
             saveSettingsToolStripMenuItem,
-            exitToolStripMenuItem});
+            softwareResetToolStripMenuItem});
             fileToolStripMenuItem.Name = "fileToolStripMenuItem";
             fileToolStripMenuItem.Size = new Size(35, 20);
             fileToolStripMenuItem.Text = "File";
@@ -375,12 +375,12 @@ namespace TLC59116
             saveSettingsToolStripMenuItem.Text = "Save Settings";
             saveSettingsToolStripMenuItem.Click += new System.EventHandler(saveSettingsToolStripMenuItem_Click);
             // 
-            // exitToolStripMenuItem
+            // softwareResetToolStripMenuItem
             // 
-            exitToolStripMenuItem.Name = "exitToolStripMenuItem";
-            exitToolStripMenuItem.Size = new Size(160, 22);
-            exitToolStripMenuItem.Text = "Software Reset";
-            exitToolStripMenuItem.Click += new System.EventHandler(exitToolStripMenuItem_Click);
+            softwareResetToolStripMenuItem.Name = "softwareResetToolStripMenuItem";
+            softwareResetToolStripMenuItem.Size = new Size(160, 22);
+            softwareResetToolStripMenuItem.Text = "Software Reset";
+            softwareResetToolStripMenuItem.Click += new System.EventHandler(softwareResetToolStripMenuItem_Click);
             // 
             // viewToolStripMenuItem
             // 
@@ -428,12 +428,12 @@ namespace TLC59116
             aboutTCL59116ToolStripMenuItem.Text = "About TCL59116";
             aboutTCL59116ToolStripMenuItem.Click += new System.EventHandler(aboutTCL59116ToolStripMenuItem_Click);
             // 
-            // aboutToolStripMenuItem
+            // dataSheetToolStripMenuItem
             // 
-            aboutToolStripMenuItem.Name = "aboutToolStripMenuItem";
-            aboutToolStripMenuItem.Size = new Size(73, 20);
-            aboutToolStripMenuItem.Text = "Data Sheet";
-            aboutToolStripMenuItem.Click += new System.EventHandler(aboutToolStripMenuItem_Click);
+            dataSheetToolStripMenuItem.Name = "dataSheetToolStripMenuItem";
+            dataSheetToolStripMenuItem.Size = new Size(73, 20);
+            dataSheetToolStripMenuItem.Text = "Data Sheet";
+            dataSheetToolStripMenuItem.Click += new System.EventHandler(dataSheetToolStripMenuItem_Click);
             // 
             // USBEventTimer
             // 
@@ -2457,7 +2457,7 @@ namespace TLC59116
             groupBox12.Controls.Add(label17);
             groupBox12.Controls.Add(label18);
             groupBox12.Controls.Add(label19);
-            groupBox12.Controls.Add(Reg_GRPWM);
+            groupBox12.Controls.Add(Reg_GRPPWM);
             groupBox12.Location = new Point(19, 34);
             groupBox12.Name = "groupBox12";
             groupBox12.Size = new Size(791, 194);
@@ -2490,7 +2490,7 @@ namespace TLC59116
             trkBar_GRPPWM.Name = "trkBar_GRPPWM";
             trkBar_GRPPWM.Size = new Size(785, 45);
             trkBar_GRPPWM.TabIndex = 32;
-            trkBar_GRPPWM.ValueChanged += new System.EventHandler(TrakBar_ValueChanged);
+            trkBar_GRPPWM.ValueChanged += new System.EventHandler(GRPPWMTrackBar_ValueChanged);
             // 
             // label12
             // 
@@ -2580,32 +2580,32 @@ namespace TLC59116
             label19.Text = "GDC[4]";
             label19.TextAlign = ContentAlignment.TopCenter;
             // 
-            // Reg_GRPWM
+            // Reg_GRPPWM
             // 
-            Reg_GRPWM.BorderStyle = BorderStyle.Fixed3D;
-            Reg_GRPWM.ClearBackColor = Color.Teal;
-            Reg_GRPWM.ClearForeColor = Color.White;
-            Reg_GRPWM.Count = 0;
-            Reg_GRPWM.DisplayAsHex = true;
-            Reg_GRPWM.DisplayReadButton = true;
-            Reg_GRPWM.DisplayWriteButton = true;
-            Reg_GRPWM.HexadecimalValue = "";
-            Reg_GRPWM.Index = 0;
-            Reg_GRPWM.IsChanging = false;
-            Reg_GRPWM.Location = new Point(185, 104);
-            Reg_GRPWM.MyByteValue = ((byte)(0));
-            Reg_GRPWM.MyReadOnlyMask = ((byte)(0));
-            Reg_GRPWM.Name = "Reg_GRPWM";
-            Reg_GRPWM.NewByteValue = ((byte)(0));
-            Reg_GRPWM.NoSyncClearBackColor = Color.Teal;
-            Reg_GRPWM.NoSyncClearForeColor = Color.White;
-            Reg_GRPWM.NoSyncSetBackColor = Color.Fuchsia;
-            Reg_GRPWM.NoSyncSetForeColor = Color.Black;
-            Reg_GRPWM.Offset = ((byte)(0));
-            Reg_GRPWM.ReadOnlyClearBackColor = Color.LightGray;
-            Reg_GRPWM.ReadOnlyClearForeColor = Color.DarkGray;
-            Reg_GRPWM.ReadOnlySetBackColor = Color.Gray;
-            Reg_GRPWM.ReadOnlySetForeColor = Color.DarkGray;
+            Reg_GRPPWM.BorderStyle = BorderStyle.Fixed3D;
+            Reg_GRPPWM.ClearBackColor = Color.Teal;
+            Reg_GRPPWM.ClearForeColor = Color.White;
+            Reg_GRPPWM.Count = 0;
+            Reg_GRPPWM.DisplayAsHex = true;
+            Reg_GRPPWM.DisplayReadButton = true;
+            Reg_GRPPWM.DisplayWriteButton = true;
+            Reg_GRPPWM.HexadecimalValue = "";
+            Reg_GRPPWM.Index = 0;
+            Reg_GRPPWM.IsChanging = false;
+            Reg_GRPPWM.Location = new Point(185, 104);
+            Reg_GRPPWM.MyByteValue = ((byte)(0));
+            Reg_GRPPWM.MyReadOnlyMask = ((byte)(0));
+            Reg_GRPPWM.Name = "Reg_GRPPWM";
+            Reg_GRPPWM.NewByteValue = ((byte)(0));
+            Reg_GRPPWM.NoSyncClearBackColor = Color.Teal;
+            Reg_GRPPWM.NoSyncClearForeColor = Color.White;
+            Reg_GRPPWM.NoSyncSetBackColor = Color.Fuchsia;
+            Reg_GRPPWM.NoSyncSetForeColor = Color.Black;
+            Reg_GRPPWM.Offset = ((byte)(0));
+            Reg_GRPPWM.ReadOnlyClearBackColor = Color.LightGray;
+            Reg_GRPPWM.ReadOnlyClearForeColor = Color.DarkGray;
+            Reg_GRPPWM.ReadOnlySetBackColor = Color.Gray;
+            Reg_GRPPWM.ReadOnlySetForeColor = Color.DarkGray;
             registerColors12.ClearBackColor = Color.Teal;
             registerColors12.ClearForeColor = Color.White;
             registerColors12.NoSyncClearBackColor = Color.Teal;
@@ -2618,11 +2618,11 @@ namespace TLC59116
             registerColors12.ReadOnlySetForeColor = Color.DarkGray;
             registerColors12.SetBackColor = Color.Fuchsia;
             registerColors12.SetForeColor = Color.Black;
-            Reg_GRPWM.RegisterColors = registerColors12;
-            Reg_GRPWM.SetBackColor = Color.Fuchsia;
-            Reg_GRPWM.SetForeColor = Color.Black;
-            Reg_GRPWM.Size = new Size(447, 53);
-            Reg_GRPWM.TabIndex = 0;
+            Reg_GRPPWM.RegisterColors = registerColors12;
+            Reg_GRPPWM.SetBackColor = Color.Fuchsia;
+            Reg_GRPPWM.SetForeColor = Color.Black;
+            Reg_GRPPWM.Size = new Size(447, 53);
+            Reg_GRPPWM.TabIndex = 0;
             // 
             // groupBox11
             // 
@@ -2759,7 +2759,7 @@ namespace TLC59116
             trkBar_GRPFRQ.Name = "trkBar_GRPFRQ";
             trkBar_GRPFRQ.Size = new Size(785, 45);
             trkBar_GRPFRQ.TabIndex = 10;
-            trkBar_GRPFRQ.ValueChanged += new System.EventHandler(GRPFRQTrakBar_ValueChanged);
+            trkBar_GRPFRQ.ValueChanged += new System.EventHandler(GRPFRQTrackBar_ValueChanged);
             // 
             // Reg_GRPFRQ
             // 
@@ -3839,7 +3839,7 @@ namespace TLC59116
             StartPosition = FormStartPosition.CenterScreen;
             Text = "EVM TLC59116";
             Load += new System.EventHandler(TLC59116Form_Load);
-            FormClosing += new FormClosingEventHandler(TLC59116FormClosed);
+            FormClosing += new FormClosingEventHandler(TLC59116FormClosing);
             Resize += new System.EventHandler(Form_Resize);
             menuStrip1.ResumeLayout(false);
             menuStrip1.PerformLayout();

@@ -20,12 +20,12 @@ namespace TLC59116
 {
     public partial class TLC59116Form : Form, IEVM
     {
-        private byte GetLEDRegisterMemoryLocation(int frameId)
+        private byte GetLEDRegisterMemoryLocation(int ledNumber)
         {
             byte registerAddress = 0X00;
-            // Frame ids outside 0 to 15 fall through the switch and yield 0x00, so a 17th LED in a
-            // frame would write to register 0 instead of a PWM register.
-            switch (frameId)
+            // LED numbers outside 0 to 15 fall through the switch and yield 0x00, so a 17th LED in
+            // a frame would write to register 0 instead of a PWM register.
+            switch (ledNumber)
             {
                 case 0:
                     registerAddress = Items.RegPWM0_Address;
@@ -101,8 +101,7 @@ namespace TLC59116
             DialogResult result = openSettingFileDialog.ShowDialog();
             if (result == DialogResult.OK)
             {
-                string savefile = openSettingFileDialog.FileName.ToString();
-                LoadLEDSettingsFromXML(savefile);
+                LoadLEDSettingsFromXML(openSettingFileDialog.FileName);
             }
         }
 
@@ -187,7 +186,6 @@ namespace TLC59116
                     for (int j = 0; j < ledElementsNodeList.Count; j++)
                     {
                         XmlNodeList redGreenBlueNodeList = ledElementsNodeList[j].ChildNodes;
-                        XmlAttributeCollection LedElementsAttributeCollection = ledElementsNodeList[j].Attributes;
                         int ledHexRedColor = 0;
                         int ledHexGreenColor = 0;
                         int ledHexBlueColor = 0;
@@ -298,8 +296,7 @@ namespace TLC59116
             DialogResult result = saveSettingFileDialog.ShowDialog();
             if (result == DialogResult.OK)
             {
-                string savefile = saveSettingFileDialog.FileName.ToString();
-                SaveEVMSettingsToXML(savefile);
+                SaveEVMSettingsToXML(saveSettingFileDialog.FileName);
             }
         }
 
@@ -346,13 +343,13 @@ namespace TLC59116
             {
                 writer.WriteStartElement("Frame","");
                 writer.WriteAttributeString("Number", i.ToString());
-                int frameOccurrence = 0;
+                int ledNumber = 0;
                 foreach (Led led in ledPanel1.Frames[i].Leds)
                 {
                     writer.WriteStartElement("LEDElement", "");
                     // The Name attribute is the LED's position in its frame and also picks its PWM
                     // register, so LED 0 uses RegPWM0 and so on.
-                    writer.WriteAttributeString("Name", frameOccurrence.ToString());
+                    writer.WriteAttributeString("Name", ledNumber.ToString());
                     writer.WriteAttributeString("Selected", led.Selected.ToString());
                     //RED
                    
@@ -360,25 +357,25 @@ namespace TLC59116
                     writer.WriteStartElement("RED", "");
                     writer.WriteAttributeString("PartAddress",Items.RedPartAddress.ToString());
                     writer.WriteAttributeString("Value",led.LedColor.Red.ToString());
-                    writer.WriteAttributeString("RegisterAddress",GetLEDRegisterMemoryLocation(frameOccurrence).ToString());
+                    writer.WriteAttributeString("RegisterAddress",GetLEDRegisterMemoryLocation(ledNumber).ToString());
                     writer.WriteEndElement();
                     //GREEN
                     SetDeviceAddress(1);
                     writer.WriteStartElement("GREEN", "");
                     writer.WriteAttributeString("PartAddress", Items.GreenPartAddress.ToString());
                     writer.WriteAttributeString("Value", led.LedColor.Green.ToString());
-                    writer.WriteAttributeString("RegisterAddress", GetLEDRegisterMemoryLocation(frameOccurrence).ToString());
+                    writer.WriteAttributeString("RegisterAddress", GetLEDRegisterMemoryLocation(ledNumber).ToString());
                     writer.WriteEndElement();
                     //BLUE
                     SetDeviceAddress(2);
                     writer.WriteStartElement("Blue", "");
                     writer.WriteAttributeString("PartAddress", Items.BluePartAddress.ToString());
                     writer.WriteAttributeString("Value", led.LedColor.Blue.ToString());
-                    writer.WriteAttributeString("RegisterAddress", GetLEDRegisterMemoryLocation(frameOccurrence).ToString());
+                    writer.WriteAttributeString("RegisterAddress", GetLEDRegisterMemoryLocation(ledNumber).ToString());
                     writer.WriteEndElement();
 
                     writer.WriteEndElement();
-                    frameOccurrence++;
+                    ledNumber++;
                 }
                 writer.WriteEndElement();
             }
@@ -394,12 +391,12 @@ namespace TLC59116
             foreach (KeyValuePair<RegistersEnum, Register> regPair in AllRegisters)
             {
                 writer.WriteStartElement("Register", "");
-                writer.WriteAttributeString("Name", ((Control)regPair.Value).Name);
-                writer.WriteAttributeString("Address", Convert.ToString(GetMemoryLocation(((Control)regPair.Value).Name)));
+                writer.WriteAttributeString("Name", regPair.Value.Name);
+                writer.WriteAttributeString("Address", Convert.ToString(GetMemoryLocation(regPair.Value.Name)));
                 // Values are read from the chip at save time, not from the on-screen controls.
-                writer.WriteAttributeString("Value", i2cProtocol.ReadByteFromDevice(GetMemoryLocation(((Control)regPair.Value).Name)).ToString());
-                if (((Control) regPair.Value).Name == Enum.GetName(typeof (RegistersEnum), RegistersEnum.EFLAG1)
-                    || ((Control) regPair.Value).Name == Enum.GetName(typeof (RegistersEnum), RegistersEnum.EFLAG2)
+                writer.WriteAttributeString("Value", i2cProtocol.ReadByteFromDevice(GetMemoryLocation(regPair.Value.Name)).ToString());
+                if (regPair.Value.Name == Enum.GetName(typeof (RegistersEnum), RegistersEnum.EFLAG1)
+                    || regPair.Value.Name == Enum.GetName(typeof (RegistersEnum), RegistersEnum.EFLAG2)
                     )
                 {
                     writer.WriteAttributeString("IsReadOnly", true.ToString());
@@ -414,13 +411,13 @@ namespace TLC59116
         }
 
 
-        private void exitToolStripMenuItem_Click(object sender, EventArgs e)
+        private void softwareResetToolStripMenuItem_Click(object sender, EventArgs e)
         {
             //All the LEDS are switched OFF
             Hardware_Address = 107;
             // Register 165 with value 90 is sent to hardware address 107 before the per-chip
             // reads; the order matters because the loop changes the device address afterwards.
-            i2cProtocol.WriteByteToDevice((byte)165, (byte)90);
+            i2cProtocol.WriteByteToDevice(165, 90);
             // Read all the registers of chip to make sure when the USB control app is opened next time, the register values display properly
             for (int k = 0; k < 3; k++)
             {
@@ -457,9 +454,8 @@ namespace TLC59116
 
         private void toolStripButton1_Click(object sender, EventArgs e)
         {
-            // The count is cast to byte before the check; the limit is five frames.
-            byte addFrameCount = (byte)ledPanel1.NumberOfFrames;
-            if (addFrameCount < 5)
+            // The limit is five frames.
+            if (ledPanel1.NumberOfFrames < 5)
             {
                 ledPanel1.AddNewFrame();
             }
@@ -487,10 +483,10 @@ namespace TLC59116
             progressBar1.TabIndex = 0;
             progressBar1.Visible = true;
             //Run through the code depending upon repeat count
-            for (int numberOfFrame = 0; numberOfFrame < repeatCount; numberOfFrame++)
+            for (int repeat = 0; repeat < repeatCount; repeat++)
             {
                 progressBar1.PerformStep();
-                repeatCountPB.Text = "Repeat Count:" + (numberOfFrame + 1).ToString();
+                repeatCountPB.Text = "Repeat Count:" + (repeat + 1).ToString();
                 repeatCountPB.Visible = true;
                 //foreach frame
                 for (int f = 0; f < ledPanel1.NumberOfFrames; f++)
@@ -533,7 +529,7 @@ namespace TLC59116
             }
         }
 
-        private void TLC59116FormClosed(object sender, FormClosingEventArgs e)
+        private void TLC59116FormClosing(object sender, FormClosingEventArgs e)
         {
           
                  // Cancel keeps the form open; OK closes without saving.

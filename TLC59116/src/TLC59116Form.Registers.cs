@@ -76,7 +76,7 @@ namespace TLC59116
             Reg_MODE2.SubscribeToRadioButton(rdoBtn_MODE2_OCH_ACKCmd);
 
             //Register GRPPWM Subscription to Screen Objects(Control)
-            Reg_GRPWM.SubscribeToTrackBar(trkBar_GRPPWM);
+            Reg_GRPPWM.SubscribeToTrackBar(trkBar_GRPPWM);
 
             //Register GRPFRQ Subscription to Screen Objects(Control)
             Reg_GRPFRQ.SubscribeToTrackBar(trkBar_GRPFRQ);
@@ -158,7 +158,7 @@ namespace TLC59116
             rdoBtn_MODE2_OCH_ACKCmd.SubscribeControlToRegister(Reg_MODE2, new byte[] { 3 });
 
             //Screen Object in Memory GRPPWM Subscription to Register
-            trkBar_GRPPWM.SubscribeControlToRegister(Reg_GRPWM, new byte[] { 0, 1, 2, 3, 4, 5, 6, 7 });
+            trkBar_GRPPWM.SubscribeControlToRegister(Reg_GRPPWM, new byte[] { 0, 1, 2, 3, 4, 5, 6, 7 });
 
             //Screen Object in Memory GRPFRQ Subscription to Register
             trkBar_GRPFRQ.SubscribeControlToRegister(Reg_GRPFRQ, new byte[] { 0, 1, 2, 3, 4, 5, 6, 7 });
@@ -244,11 +244,11 @@ namespace TLC59116
         private void RegisterWrite_OnClick(object sender, EventArgs e)
         {
 
-            EVTARIX.ProFramework.EVMControlsLib.WindowsEVMControl.Register tRegister
+            EVTARIX.ProFramework.EVMControlsLib.WindowsEVMControl.Register register
                 = (EVTARIX.ProFramework.EVMControlsLib.WindowsEVMControl.Register)sender;
 
             //Write EVM Register
-            this.i2cProtocol.WriteByteToDevice(GetMemoryLocation(tRegister.Name), tRegister.MyByteValue);
+            this.i2cProtocol.WriteByteToDevice(GetMemoryLocation(register.Name), register.MyByteValue);
 
         }
 
@@ -385,16 +385,16 @@ namespace TLC59116
         #endregion
 
         #region Help Menu
-        private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
+        private void dataSheetToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string ustring = "http://datasheets.example/sc/ds/TLC59116.pdf";
+            string dataSheetUrl = "http://datasheets.example/sc/ds/TLC59116.pdf";
             try
             {
-                System.Diagnostics.Process.Start(ustring);
+                System.Diagnostics.Process.Start(dataSheetUrl);
             }
             catch (Exception)
             {
-                MessageBox.Show(ustring + " Not Found.", "URL not found!", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(dataSheetUrl + " Not Found.", "URL not found!", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         #endregion
@@ -413,11 +413,8 @@ namespace TLC59116
             int i;
             for (i = 0; i < numframes; i++)
             {
-                EVTARIX.ProFramework.Forms.UI.Controls.Led.Led led;
-
-                foreach (EVTARIX.ProFramework.Forms.UI.Controls.Led.Led led_loopVariable in this.ledPanel1.Frames[i].Leds)
+                foreach (EVTARIX.ProFramework.Forms.UI.Controls.Led.Led led in this.ledPanel1.Frames[i].Leds)
                 {
-                    led = led_loopVariable;
                     if (led.Selected)
                     {
                         led.LedColor = e.NewColor;
@@ -469,7 +466,7 @@ namespace TLC59116
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void SetGRPPWM_TrkBar(object sender, EVMControlsLib.Objects.BitEventArgs e)
+        private void ShowGRPPWMDutyCycle(object sender, EVMControlsLib.Objects.BitEventArgs e)
         {
             byte[] targetbits = new byte[] { 0, 1, 2, 3, 4, 5, 6, 7 }; //For 8 bit address
             int selectedValue = 1;
@@ -485,13 +482,12 @@ namespace TLC59116
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void TrakBar_ValueChanged(object sender, EventArgs e)
+        private void GRPPWMTrackBar_ValueChanged(object sender, EventArgs e)
         {
             //Convert from decimal to byte
             byte newValue = Convert.ToByte(((TrackBar)sender).Value);
-            newValue = Convert.ToByte(((TrackBar)sender).Value);
             //Set GRPPWM Register Object in memory to the newValue
-            Reg_GRPWM.UpdateByteValue(newValue, false);
+            Reg_GRPPWM.UpdateByteValue(newValue, false);
             //Fill in the appropriate text field in the GRPPWM UI field
             duty_cycle_lbl.Text = GetDutyCycle(newValue);
         }
@@ -500,7 +496,7 @@ namespace TLC59116
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void SetGRPFRQ_TrkBar(object sender, EVMControlsLib.Objects.BitEventArgs e)
+        private void ShowGRPFRQBlinkingPeriod(object sender, EVMControlsLib.Objects.BitEventArgs e)
         {
             byte[] targetbits = new byte[] { 0, 1, 2, 3, 4, 5, 6, 7 }; //For 8 bit address
             int selectedValue = 1;
@@ -512,11 +508,10 @@ namespace TLC59116
             blinking_period_lbl.Text = GetGroupFrequency(selectedValue);
         }
 
-        private void GRPFRQTrakBar_ValueChanged(object sender, EventArgs e)
+        private void GRPFRQTrackBar_ValueChanged(object sender, EventArgs e)
         {
             //Convert from decimal to byte
             byte newValue = Convert.ToByte(((TrackBar)sender).Value);
-            newValue = Convert.ToByte(((TrackBar)sender).Value);
             //Set GRPFRQ Register Object in memory to the newValue
             Reg_GRPFRQ.UpdateByteValue(newValue, false);
             //Fill in the appropriate text field in the GRPFRQ UI field
@@ -581,7 +576,7 @@ namespace TLC59116
             }
 
             //Trackbars are read last
-            RegisterRead_OnClick(Reg_GRPWM, e);
+            RegisterRead_OnClick(Reg_GRPPWM, e);
             RegisterRead_OnClick(Reg_GRPFRQ, e);
         }
 
@@ -597,11 +592,8 @@ namespace TLC59116
             int i;
             for (i = 0; i < numframes; i++)
             {
-                EVTARIX.ProFramework.Forms.UI.Controls.Led.Led led;
-
-                foreach (EVTARIX.ProFramework.Forms.UI.Controls.Led.Led led_loopVariable in this.ledPanel1.Frames[i].Leds)
+                foreach (EVTARIX.ProFramework.Forms.UI.Controls.Led.Led led in this.ledPanel1.Frames[i].Leds)
                 {
-                    led = led_loopVariable;
                     led.DisplayMode = mode;
                 }
             }

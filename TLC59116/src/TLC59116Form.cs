@@ -40,7 +40,7 @@ namespace TLC59116
         private HelpForm _HelpForm;
 
         private MenuStrip menuStrip1;
-        private ToolStripMenuItem aboutToolStripMenuItem;
+        private ToolStripMenuItem dataSheetToolStripMenuItem;
         private Timer USBEventTimer;
         private StatusStrip statusStrip1;
         private ToolStripStatusLabel toolStripStatusLabel2;
@@ -193,7 +193,7 @@ namespace TLC59116
         private Label label17;
         private Label label18;
         private Label label19;
-        private Register Reg_GRPWM;
+        private Register Reg_GRPPWM;
         private GroupBox groupBox11;
         private Label label22;
         private Label label23;
@@ -284,7 +284,7 @@ namespace TLC59116
         private ToolStripMenuItem fileToolStripMenuItem;
         private ToolStripMenuItem loadSettingsToolStripMenuItem;
         private ToolStripMenuItem saveSettingsToolStripMenuItem;
-        private ToolStripMenuItem exitToolStripMenuItem;
+        private ToolStripMenuItem softwareResetToolStripMenuItem;
         private ToolStripMenuItem viewToolStripMenuItem;
         private ToolStripMenuItem helpToolStripMenuItem;
         private ToolStripMenuItem aboutTCL59116ToolStripMenuItem;
@@ -339,10 +339,10 @@ namespace TLC59116
 
             cboBox_RepeatCount.SelectedIndex = 0;
 
-            // These handlers keep the two track bars in step when GRPPWM or GRPFRQ bits change
-            // from a read or from the bit controls.
-            Reg_GRPWM.OnBitChangedEvent += SetGRPPWM_TrkBar;
-            Reg_GRPFRQ.OnBitChangedEvent += SetGRPFRQ_TrkBar;
+            // These handlers keep the duty cycle and blinking period labels in step when GRPPWM
+            // or GRPFRQ bits change from a read or from the bit controls.
+            Reg_GRPPWM.OnBitChangedEvent += ShowGRPPWMDutyCycle;
+            Reg_GRPFRQ.OnBitChangedEvent += ShowGRPFRQBlinkingPeriod;
 
             // Initially Make A0:A6 to parallel Outputs, But set A7(sdo line) as input
             byte[] values = new byte[8] { 2, 2, 2, 2, 2, 2, 2, 1 };
@@ -410,8 +410,8 @@ namespace TLC59116
             for (int i = 0; i < documentNodes[0].ChildNodes.Count; i++)
             {
                 XmlAttributeCollection attributes = documentNodes[0].ChildNodes[i].Attributes;
-                string patternName = Convert.ToString(attributes["Name"].Value);
-                string patternFile = Convert.ToString(attributes["File"].Value);
+                string patternName = attributes["Name"].Value;
+                string patternFile = attributes["File"].Value;
                 // Dictionary.Add throws ArgumentException on a repeated Name. The throw comes
                 // before that name is added to the drop-down, so the list and the dictionary stay
                 // in step up to the failing entry.
@@ -429,7 +429,7 @@ namespace TLC59116
             // after InitializeComponent has created every Register control.
             AllRegisters.Add(RegistersEnum.MODE1, Reg_MODE1);
             AllRegisters.Add(RegistersEnum.MODE2, Reg_MODE2);
-            AllRegisters.Add(RegistersEnum.GRPPWM, Reg_GRPWM);
+            AllRegisters.Add(RegistersEnum.GRPPWM, Reg_GRPPWM);
             AllRegisters.Add(RegistersEnum.GRPFRQ, Reg_GRPFRQ);
             AllRegisters.Add(RegistersEnum.LEDOUT0, Reg_LEDOUT0);
             AllRegisters.Add(RegistersEnum.LEDOUT1, Reg_LEDOUT1);
@@ -520,7 +520,7 @@ namespace TLC59116
             // matching case label, that register falls back to address 0.
             Reg_MODE1.Name = "MODE1";
             Reg_MODE2.Name = "MODE2";
-            Reg_GRPWM.Name = "GRPPWM";
+            Reg_GRPPWM.Name = "GRPPWM";
             Reg_GRPFRQ.Name = "GRPFRQ";
             Reg_LEDOUT0.Name = "LEDOUT0";
             Reg_LEDOUT1.Name = "LEDOUT1";
@@ -558,7 +558,6 @@ namespace TLC59116
             switch (registerName)
             {
                 // These case labels must match the Name strings given in SetRegisterName.
-                // Reg_GRPWM is named "GRPPWM", so that is the spelling used here.
                 case "MODE1":
                     memoryLocation = Items.RegMode1_Address;
                     break;

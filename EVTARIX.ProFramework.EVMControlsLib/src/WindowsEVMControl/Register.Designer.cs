@@ -28,7 +28,7 @@ namespace EVTARIX.ProFramework.EVMControlsLib.WindowsEVMControl
             this.btnBit5 = new System.Windows.Forms.Button();
             this.btnBit6 = new System.Windows.Forms.Button();
             this.btnRegRead = new System.Windows.Forms.Button();
-            this.lbl_Read1 = new System.Windows.Forms.Label();
+            this.lbl_Read = new System.Windows.Forms.Label();
             this.lbl_Write = new System.Windows.Forms.Label();
             this.lbl_Bit7 = new System.Windows.Forms.Label();
             this.lbl_Bit6 = new System.Windows.Forms.Label();
@@ -148,15 +148,15 @@ namespace EVTARIX.ProFramework.EVMControlsLib.WindowsEVMControl
             this.btnRegRead.Text = "R";
             this.btnRegRead.Click += new System.EventHandler(this.btnRegRead_Click);
             // 
-            // lbl_Read1
+            // lbl_Read
             // 
-            this.lbl_Read1.AutoSize = true;
-            this.lbl_Read1.Font = new System.Drawing.Font("Arial", 8.25F);
-            this.lbl_Read1.Location = new System.Drawing.Point(0, 6);
-            this.lbl_Read1.Name = "lbl_Read1";
-            this.lbl_Read1.Size = new System.Drawing.Size(29, 14);
-            this.lbl_Read1.TabIndex = 160;
-            this.lbl_Read1.Text = "read";
+            this.lbl_Read.AutoSize = true;
+            this.lbl_Read.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.lbl_Read.Location = new System.Drawing.Point(0, 6);
+            this.lbl_Read.Name = "lbl_Read";
+            this.lbl_Read.Size = new System.Drawing.Size(29, 14);
+            this.lbl_Read.TabIndex = 160;
+            this.lbl_Read.Text = "read";
             // 
             // lbl_Write
             // 
@@ -263,7 +263,7 @@ namespace EVTARIX.ProFramework.EVMControlsLib.WindowsEVMControl
             this.Controls.Add(this.lbl_Bit6);
             this.Controls.Add(this.lbl_Bit7);
             this.Controls.Add(this.lbl_Write);
-            this.Controls.Add(this.lbl_Read1);
+            this.Controls.Add(this.lbl_Read);
             this.Controls.Add(this.btnRegRead);
             this.Controls.Add(this.btnBit1);
             this.Controls.Add(this.btnBit2);
@@ -293,7 +293,7 @@ namespace EVTARIX.ProFramework.EVMControlsLib.WindowsEVMControl
         internal System.Windows.Forms.Button btnBit5;
         internal System.Windows.Forms.Button btnBit6;
         internal System.Windows.Forms.Button btnRegRead;
-        private System.Windows.Forms.Label lbl_Read1;
+        private System.Windows.Forms.Label lbl_Read;
         private System.Windows.Forms.Label lbl_Write;
         private System.Windows.Forms.Label lbl_Bit7;
         private System.Windows.Forms.Label lbl_Bit6;

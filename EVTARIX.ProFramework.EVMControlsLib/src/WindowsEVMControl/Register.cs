@@ -264,7 +264,7 @@ namespace EVTARIX.ProFramework.EVMControlsLib.WindowsEVMControl
             {
                 _displayRead = value;
                 this.btnRegRead.Visible = _displayRead;
-                this.lbl_Read1.Visible = _displayRead;
+                this.lbl_Read.Visible = _displayRead;
             }
         }
 

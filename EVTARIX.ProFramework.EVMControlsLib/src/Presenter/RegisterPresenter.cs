@@ -101,7 +101,7 @@ namespace EVTARIX.ProFramework.EVMControlsLib.Presenter
         private void SetIndividualBitColors(Button btn, bool on, bool readOnly)
         {
             Color backColor = new Color();
-            Color foreCoor = new Color();
+            Color foreColor = new Color();
 
             BitInfo bi = (BitInfo)btn.Tag;
 
@@ -111,18 +111,18 @@ namespace EVTARIX.ProFramework.EVMControlsLib.Presenter
                 if (readOnly)
                 {
                     backColor = view.ReadOnlySetBackColor;
-                    foreCoor = view.ReadOnlySetForeColor;
+                    foreColor = view.ReadOnlySetForeColor;
 
                 }
                 else if (bi.IsDirty == true)
                 {
                     backColor = view.NoSyncSetBackColor;
-                    foreCoor = view.NoSyncSetForeColor;
+                    foreColor = view.NoSyncSetForeColor;
                 }
                 else
                 {
                     backColor = view.SetBackColor;
-                    foreCoor = view.SetForeColor;
+                    foreColor = view.SetForeColor;
                 }
             }
             else
@@ -131,24 +131,24 @@ namespace EVTARIX.ProFramework.EVMControlsLib.Presenter
                 if (readOnly)
                 {
                     backColor = view.ReadOnlyClearBackColor;
-                    foreCoor = view.ReadOnlyClearForeColor;
+                    foreColor = view.ReadOnlyClearForeColor;
 
                 }
                 else if (bi.IsDirty == true)
                 {
                     backColor = view.NoSyncClearBackColor;
-                    foreCoor = view.NoSyncClearForeColor;
+                    foreColor = view.NoSyncClearForeColor;
                 }
                 else
                 {
                     backColor = view.ClearBackColor;
-                    foreCoor = view.ClearForeColor;
+                    foreColor = view.ClearForeColor;
 
                 }
             }
 
             btn.BackColor = backColor;
-            btn.ForeColor = foreCoor;
+            btn.ForeColor = foreColor;
 
             btn.Enabled = !readOnly;
         }
@@ -291,14 +291,14 @@ namespace EVTARIX.ProFramework.EVMControlsLib.Presenter
             // outside the field.
             mask = bitWiseOperation.ShiftLeft((byte)mask, view.Offset);
             byte invMask = bitWiseOperation.InverseOf((byte)mask);
-            byte mTemp = bitWiseOperation.AndOf(view.MyByteValue, invMask);
+            byte byteWithoutField = bitWiseOperation.AndOf(view.MyByteValue, invMask);
 
 
             // Index is shifted into the field without masking, so an Index wider than Count bits
             // also sets bits above the field.
-            byte maskedByte1 = bitWiseOperation.ShiftLeft((byte)view.Index, view.Offset);
+            byte shiftedIndex = bitWiseOperation.ShiftLeft((byte)view.Index, view.Offset);
             // Example: byte 0xFF, Count 3, Offset 2, Index 5 gives 0xE3 | 0x14 = 0xF7.
-            view.NewByteValue = bitWiseOperation.OrOf(mTemp, maskedByte1);
+            view.NewByteValue = bitWiseOperation.OrOf(byteWithoutField, shiftedIndex);
 
             //Set the new byte value
             view.MyByteValue = view.NewByteValue;

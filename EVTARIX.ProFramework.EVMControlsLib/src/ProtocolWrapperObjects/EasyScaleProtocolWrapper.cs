@@ -24,15 +24,15 @@ namespace EVTARIX.ProFramework.EVMControlsLib.ProtocolWrapperObjects
             device.hardwareAddress = hardwareAddress;
             device.firmwareVersion = firmWareVersion;
 
-            string a = firmWareVersion;
-            int start = a.IndexOf(".");
+            string version = firmWareVersion;
+            int start = version.IndexOf(".");
 
-            device.firmwareFamilyCode = Convert.ToByte(a.Substring(0, start));
-            a = a.Remove(0, start + 1);
-            start = a.IndexOf(".");
-            device.firmwareMajorVersion = Convert.ToByte(a.Substring(0, start));
-            a= a.Remove(0, start + 1);
-            device.firmwareMinorVersion = Convert.ToByte(a);
+            device.firmwareFamilyCode = Convert.ToByte(version.Substring(0, start));
+            version = version.Remove(0, start + 1);
+            start = version.IndexOf(".");
+            device.firmwareMajorVersion = Convert.ToByte(version.Substring(0, start));
+            version = version.Remove(0, start + 1);
+            device.firmwareMinorVersion = Convert.ToByte(version);
             // The default bus speed. SetBusSpeed can change it later.
             device.easyScaleBusSpeed = xUSBProtocol.xUSBProtocol.EasyScaleSpeed.speed_1000;
         }

@@ -24,16 +24,16 @@ namespace EVTARIX.ProFramework.EVMControlsLib.ProtocolWrapperObjects
             device.hardwareAddress = hardwareAddress;
             device.firmwareVersion = firmWareVersion;
 
-            string a = firmWareVersion;
-            int start = a.IndexOf(".");
+            string version = firmWareVersion;
+            int start = version.IndexOf(".");
 
-            device.firmwareFamilyCode = Convert.ToByte(a.Substring(0, start));
-            a = a.Remove(0, start + 1);
-            start = a.IndexOf(".");
+            device.firmwareFamilyCode = Convert.ToByte(version.Substring(0, start));
+            version = version.Remove(0, start + 1);
+            start = version.IndexOf(".");
             
-            device.firmwareMajorVersion = Convert.ToByte(a.Substring(0, start));
-            a = a.Remove(0, start + 1);
-            device.firmwareMinorVersion = Convert.ToByte(a);
+            device.firmwareMajorVersion = Convert.ToByte(version.Substring(0, start));
+            version = version.Remove(0, start + 1);
+            device.firmwareMinorVersion = Convert.ToByte(version);
         }
 
         public IDevice MyDevice
@@ -52,7 +52,6 @@ namespace EVTARIX.ProFramework.EVMControlsLib.ProtocolWrapperObjects
         {
             get
             {
-                bool value = device.Usb.IsBridgeAttached;
                 return device.Usb.IsBridgeAttached;
             }
             set

@@ -63,16 +63,16 @@ namespace EVTARIX.ProFramework.EVMControlsLib.WindowsEVMControl
             List<RelatedRegister> list = (List<RelatedRegister>)this.Tag;
             foreach (RelatedRegister register in list)
             {
-                bool flag = false;
+                bool exists = false;
                 for (int i = 0; i < register.bitArray.Length; i++)
                 {
                     if (register.bitArray[i] == e.offset)
                     {
-                        flag = true;
+                        exists = true;
                         break;
                     }
                 }
-                if (flag)
+                if (exists)
                 {
                     int bitValue = EVMGenericUtils.getBitValue(e.registerValue, register.bitArray[0], register.bitArray.Length);
                     // Only an exact value of 1 checks the box; a multi-bit field holding 2 or 3

@@ -60,16 +60,16 @@ namespace EVTARIX.ProFramework.EVMControlsLib.WindowsEVMControl
             List<RelatedRegister> list = (List<RelatedRegister>)this.Tag;
             foreach (RelatedRegister register in list)
             {
-                bool flag = false;
+                bool exists = false;
                 for (int i = 0; i < register.bitArray.Length; i++)
                 {
                     if (register.bitArray[i] == e.offset)
                     {
-                        flag = true;
+                        exists = true;
                         break;
                     }
                 }
-                if (flag)
+                if (exists)
                 {
                     int bitValue = EVMGenericUtils.getBitValue(e.registerValue, register.bitArray[0], register.bitArray.Length);
                     // Flag is raised around the assignment because setting Checked raises

@@ -104,10 +104,10 @@ namespace EVTARIX.ProFramework.EVMControlsLib.WindowsEVMControl
             if (Tag == null)
                 Tag = new List<RelatedRegister>();
 
-            RelatedRegister temp = new RelatedRegister();
-            temp.register = register;
-            temp.bitArray = bits;
-            ((List<RelatedRegister>)this.Tag).Add(temp);
+            RelatedRegister item = new RelatedRegister();
+            item.register = register;
+            item.bitArray = bits;
+            ((List<RelatedRegister>)this.Tag).Add(item);
 
         }
 

@@ -49,9 +49,9 @@ namespace EVTARIX.ProFramework.EVMControlsLib.WindowsEVMControl
             foreach (RelatedRegister register in list)
             {
                 byte[] bitArray = register.bitArray;
-                foreach (byte v in bitArray)
+                foreach (byte bitNumber in bitArray)
                 {
-                    if (v == e.offset)
+                    if (bitNumber == e.offset)
                     {
                         int bitValue = EVMGenericUtils.getBitValue(e.registerValue, bitArray[0], register.bitArray.Length);
                         // Setting Value raises ValueChanged, which reports the value back through

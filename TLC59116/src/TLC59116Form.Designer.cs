@@ -3749,7 +3749,7 @@ namespace TLC59116
             tabControl1.SelectedIndex = 0;
             tabControl1.Size = new Size(848, 577);
             tabControl1.TabIndex = 0;
-            tabControl1.SelectedIndexChanged += new System.EventHandler(TabIndexChange);
+            tabControl1.SelectedIndexChanged += new System.EventHandler(tabControl1_SelectedIndexChanged);
             // 
             // openSettingFileDialog
             // 

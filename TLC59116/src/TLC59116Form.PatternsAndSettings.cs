@@ -518,7 +518,7 @@ namespace TLC59116
             }
         }
 
-        private void TabIndexChange(object sender, EventArgs e)
+        private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
         {
             toolStrip1.Visible = false;
             panel1.Visible = true;
